@@ -1,0 +1,25 @@
+// Stand-in for the LED数字 ActiveX control, a Windows OCX that can't be had here:
+// the types of its type library that AxLED uses, with only the members it calls.
+namespace LED数字
+{
+	public interface _LED
+	{
+		short Speed { get; set; }
+		bool Scrolling { get; set; }
+		ScrollModeValue ScrollMode { get; set; }
+		ColorValue Color { get; set; }
+		string Text { get; set; }
+	}
+
+	public interface __LED
+	{
+	}
+
+	public enum ScrollModeValue
+	{
+	}
+
+	public enum ColorValue
+	{
+	}
+}

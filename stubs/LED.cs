@@ -1,5 +1,6 @@
 // Stand-in for the LED数字 ActiveX control, a Windows OCX that can't be had here:
-// the types of its type library that AxLED uses, with only the members it calls.
+// the types of its type library that AxLED uses, with only the members it calls, and
+// LEDClass, the control, which holds the values it is given (its drawing is not rebuilt).
 namespace LED数字
 {
 	public interface _LED
@@ -21,5 +22,14 @@ namespace LED数字
 
 	public enum ColorValue
 	{
+	}
+
+	public class LEDClass : _LED
+	{
+		public short Speed { get; set; }
+		public bool Scrolling { get; set; }
+		public ScrollModeValue ScrollMode { get; set; }
+		public ColorValue Color { get; set; }
+		public string Text { get; set; }
 	}
 }
